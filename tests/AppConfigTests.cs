@@ -88,6 +88,7 @@ namespace Parametrage.Tests {
 
             DataRow ligne = Associations().Single();
             Assert.Equal("Renommée", ligne["nom"]);
+            Assert.Equal(2L, ligne["no_profil"]);
             Assert.Equal(System.DBNull.Value, ligne["cle_acces"]);
             Assert.Empty(dialog.OwnedForms);
             Assert.True(dialog.IsDisposed);

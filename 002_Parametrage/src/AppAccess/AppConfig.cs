@@ -58,9 +58,9 @@ namespace Parametrage.AppAccess {
             this.avRechercheAssociationNoProfil.ChoixNo = _App.GetAppAccessNoProfil();
             if(!_App.GetAppInfo().UseProfil) {
                 this.avRechercheAssociationNoProfil.Enabled = false;
-            } else {
-                // For profile-based applications the field is preset to the current user's
-                // profile, replacing the value read just above.
+            } else if(_App.IsCreation()) {
+                // For a new association of a profile-based application the field is preset to
+                // the current user's profile; a saved association keeps the one read just above.
                 avRechercheAssociationNoProfil.Choix = SGBDM.Replicateur.CurrentUser.No_Profil;
             }
 
