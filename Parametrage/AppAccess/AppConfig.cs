@@ -19,11 +19,12 @@ using VegaControl.Templates;
 using System.Collections.Generic;
 using System.Threading;
 using piu_ClientApi.ClientApi.Core;
+using Parametrage.AppAccess.Configurations;
 
 namespace Parametrage.AppAccess {
     internal class AppConfig : VForm {
         private MetierAppAccess _App;
-        private Parametrage.AppAccess.Configurations.IAppConfigControl _Configurator;
+        private IAppConfigControl _Configurator;
 
         private System.ComponentModel.IContainer components;
         private VButtonTemplate vButtonTemplateCancel;
@@ -77,7 +78,7 @@ namespace Parametrage.AppAccess {
             // IAppConfigControl, the dialog shows only the name and profile fields.
             Type config = Assembly.GetExecutingAssembly().GetType("Parametrage.AppAccess.Configurations." + _App.GetAppAccessTypeApplication().ToString());
             if(config != null) {
-                this._Configurator = Activator.CreateInstance(config) as Parametrage.AppAccess.Configurations.IAppConfigControl;
+                this._Configurator = Activator.CreateInstance(config) as IAppConfigControl;
             }
 
             if(this._Configurator != null) {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using RepCommon;
 
 namespace Parametrage.AppAccess.Configurations
@@ -12,13 +13,13 @@ namespace Parametrage.AppAccess.Configurations
         /// </summary>
         /// <param name="options">dictionnaire d'options disponibles pour le module dont
         /// la clé est le nom de l'option</param>
-        void LoadOptions(System.Collections.Generic.Dictionary<string, IAppConfig> options);
+        void LoadOptions(Dictionary<string, IAppConfig> options);
 
         /// <summary>
         /// sauvegarde les options dans le dictionnaire d'options fourni en entrée.
         /// </summary>
         /// <param name="options">le dictionnaire d'options existant</param>
         /// <returns>true si les options sont sauvegardées sans problème, sinon false</returns>
-        bool SaveOptions(System.Collections.Generic.Dictionary<string, IAppConfig> options);
+        bool SaveOptions(Dictionary<string, IAppConfig> options);
     }
 }

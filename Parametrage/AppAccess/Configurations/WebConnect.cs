@@ -13,7 +13,7 @@ namespace Parametrage.AppAccess.Configurations
 	/// <summary>
 	/// Contrôle de configuration de WebConnect.
 	/// </summary>
-	public partial class WebConnect : VegaControl.VUserControl, IAppConfigControl
+	public partial class WebConnect : VUserControl, IAppConfigControl
 	{
         private const string CfgKey = @"WebConnect.Cfg";
 
@@ -138,7 +138,7 @@ namespace Parametrage.AppAccess.Configurations
             // prefix; e.g. 2024-03-05 09:07:02 gives "240305907 02" without the space, "2403059070
             // 2"... format yyMMddHmmss has an unpadded hour, so lengths vary between 10 and 11
             // characters.
-            config.Prefix = textBoxPrefix.Text.Trim() == "" ? System.DateTime.UtcNow.ToString("yyMMddHmmss") : textBoxPrefix.Text.Trim();
+            config.Prefix = textBoxPrefix.Text.Trim() == "" ? DateTime.UtcNow.ToString("yyMMddHmmss") : textBoxPrefix.Text.Trim();
             config.ExportBons = vCheckBoxExportBons.Checked;
             config.ImportBons = vCheckBoxImportBons.Checked;
             config.ModifyClients = vCheckBoxChangeClients.Checked;
