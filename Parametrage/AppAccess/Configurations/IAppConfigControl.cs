@@ -9,7 +9,7 @@ namespace Parametrage.AppAccess.Configurations
     internal interface IAppConfigControl
     {
         /// <summary>
-        /// charge les arguments danns la classe de configuration.
+        /// charge les arguments dans la classe de configuration.
         /// </summary>
         /// <param name="options">dictionnaire d'options disponibles pour le module dont
         /// la clé est le nom de l'option</param>

@@ -135,9 +135,8 @@ namespace Parametrage.AppAccess.Configurations
             config.ImportClients = vCheckBoxImportClients.Checked;
             config.ExportClients = vCheckBoxExportClients.Checked;
             // A blank prefix is replaced by the current UTC time, so saving never stores an empty
-            // prefix; e.g. 2024-03-05 09:07:02 gives "240305907 02" without the space, "2403059070
-            // 2"... format yyMMddHmmss has an unpadded hour, so lengths vary between 10 and 11
-            // characters.
+            // prefix; e.g. 2024-03-05 09:07:02 gives "24030590702". The hour (H) is not padded, so
+            // the prefix has 11 or 12 characters.
             config.Prefix = textBoxPrefix.Text.Trim() == "" ? DateTime.UtcNow.ToString("yyMMddHmmss") : textBoxPrefix.Text.Trim();
             config.ExportBons = vCheckBoxExportBons.Checked;
             config.ImportBons = vCheckBoxImportBons.Checked;
